@@ -28,7 +28,7 @@ namespace AppDalroRo.Host
 
             var page = new App().MainPage;
             page.IsPlatformEnabled = true;
-            ((IPageController)page).SendAppearing();
+            page.SendAppearing();
 
             if (((ContentPage)page).Content is WebView { Source: UrlWebViewSource source })
                 Console.WriteLine($"WebView: {source.Url}");
